@@ -1,0 +1,17 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+using Microsoft.Phone.Controls;
+
+namespace RECIPES
+{
+    public partial class almond_apricot : PhoneApplicationPage
+    {
+        // Constructor
+        public almond_apricot()
+        {
+            InitializeComponent();
+        }
+    }
+}

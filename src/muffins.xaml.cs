@@ -1,0 +1,17 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+using Microsoft.Phone.Controls;
+
+namespace RECIPES
+{
+    public partial class muffins : PhoneApplicationPage
+    {
+        // Constructor
+        public muffins()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System.Windows;
+using Microsoft.Phone.Controls;
+
+namespace RECIPES
+{
+    public partial class tortellini : PhoneApplicationPage
+    {
+        /// <summary>
+        /// Loads tortellini.xaml once and binds LayoutRoot_Copy.
+        /// </summary>
+        public void InitializeComponent()
+		{
+			if (_contentLoaded)
+			{
+				return;
+			}
+			_contentLoaded = true;
+			Application.LoadComponent(this, new System.Uri("/RECIPES;component/tortellini.xaml", System.UriKind.Relative));
+			this.LayoutRoot_Copy = (global::System.Windows.Controls.Grid)this.FindName("LayoutRoot_Copy");
+		}
+
+		public tortellini()
+		{
+			// Builds the layout during construction.
+			InitializeComponent();
+		}
+    }
+}
