@@ -102,6 +102,19 @@ namespace RECIPES
         /// </summary>
         private bool phoneApplicationInitialized = false;
 
+        // The frame becomes the RootVisual only once its first page has arrived.
+        private void InitializePhoneApplication()
+        {
+            if (phoneApplicationInitialized)
+                return;
+
+            RootFrame = new PhoneApplicationFrame();
+            RootFrame.Navigated += CompleteInitializePhoneApplication;
+            RootFrame.NavigationFailed += RootFrame_NavigationFailed;
+
+            phoneApplicationInitialized = true;
+        }
+
         // Do not add any additional code to this method
         private void CompleteInitializePhoneApplication(object sender, NavigationEventArgs e)
         {
