@@ -18,13 +18,9 @@ namespace RECIPES
             InitializeComponent();
         }
 
-        /// <summary>
-        /// Kept so the XAML event binding still resolves; tapping this entry stays on the current
-        /// page.
-        /// </summary>
         private void morningglory(object sender, RoutedEventArgs e)
         {
-
+            NavigationService.Navigate(new Uri("/morningglory.xaml", UriKind.Relative));
         }
 
         private void eggwhite(object sender, RoutedEventArgs e)
