@@ -52,13 +52,13 @@ namespace PhoneHost
                 Console.WriteLine();
                 List<Button> buttons = Show(Application.Current.RootVisual);
                 Console.Write("number, b for Back> ");
-                string line = Console.ReadLine();
-                if (line == null || (line.Trim() == "b" && !app.RootFrame.CanGoBack))
+                string line = Console.ReadLine()?.Trim();
+                if (line == null || (line == "b" && !app.RootFrame.CanGoBack))
                 {
                     PhoneApplicationService.Current.RaiseClosing();
                     return 0;
                 }
-                if (line.Trim() == "b")
+                if (line == "b")
                 {
                     app.RootFrame.GoBack();
                 }

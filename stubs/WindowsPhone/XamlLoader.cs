@@ -38,13 +38,13 @@ namespace System.Windows
                 {
                     continue;
                 }
-                EventInfo handled = target.GetType().GetEvent(name);
+                EventInfo eventInfo = target.GetType().GetEvent(name);
                 PropertyInfo property = target.GetType().GetProperty(name);
-                if (handled != null)
+                if (eventInfo != null)
                 {
                     MethodInfo handler = component.GetType().GetMethod(attribute.Value, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
                         ?? throw new MissingMethodException(component.GetType().FullName, attribute.Value);
-                    handled.AddEventHandler(target, Delegate.CreateDelegate(handled.EventHandlerType, component, handler));
+                    eventInfo.AddEventHandler(target, Delegate.CreateDelegate(eventInfo.EventHandlerType, component, handler));
                 }
                 else if (property != null && property.CanWrite && property.PropertyType.IsAssignableFrom(typeof(string)))
                 {
